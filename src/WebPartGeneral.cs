@@ -35,9 +35,9 @@ namespace WebPartLib
         }
         protected override void RenderWebPart(HtmlTextWriter output)
         {
-            if (_errMessage != string.Empty) output.Write(_errMessage);
             if (_userControlVirtualPath != string.Empty || !_userControlVirtualPath.Equals(""))
                 RenderChildren(output);
+            if (_errMessage != string.Empty) output.Write(_errMessage);
         }
 
         protected override void RenderChildren(HtmlTextWriter output)

@@ -1,0 +1,3 @@
+<%@ Page Language="C#" %>
+<%@ Register TagPrefix="wp" Namespace="WebPartLib" Assembly="WebPartLib" %>
+<form runat="server"><wp:WebPartGeneral runat="server" UserControlVirtualPath="~/Broken.ascx" /></form>
