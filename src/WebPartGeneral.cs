@@ -69,7 +69,7 @@ namespace WebPartLib
 
         public override void Dispose()
         {
-
+            base.Dispose();
         }
     }
 }
